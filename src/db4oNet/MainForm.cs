@@ -63,9 +63,8 @@ namespace db4oNet
         private void BtnRecuperaObjetosClick(object sender, EventArgs e)
         {
             IObjectContainer db = Db4oFactory.OpenFile("C:/dados/lanvevio.yap");
-            String nome = txtNome.Text;
             Aluno aluno = new Aluno();
-            aluno.Nome = nome;
+            aluno.Nome = txtNome.Text;
 
             try
             {
